@@ -1,0 +1,6 @@
+namespace Robot4_RealEstateScraping
+{
+  public class Main : Activity
+  {
+  }
+}
